@@ -1,0 +1,39 @@
+namespace Eco.Mods.TechTree
+{
+    using System.Collections.Generic;
+    using Eco.Gameplay.Components;
+    using Eco.Gameplay.Items;
+    using Eco.Gameplay.Skills;
+    using Eco.Shared.Localization;
+
+    [RequiresSkill(typeof(SmeltingSkill), 3)]
+    public class HighReckVanillaItemRecipe : RecipeFamily
+    {
+        public HighReckVanillaItemRecipe()
+        {
+            this.Recipes = new List<Recipe>
+            {
+                new Recipe(
+                    "Vanilla Rack",
+                    Localizer.DoStr("Vanilla Rack"),
+                    new IngredientElement[]
+                    {
+                        new IngredientElement(typeof(IronBarItem), 120, typeof(SmeltingSkill), typeof(SmeltingLavishResourcesTalent)),
+                        new IngredientElement(typeof(HighReckDarkWoodTubeItem), 4, typeof(CarpentrySkill), typeof(CarpentryLavishResourcesTalent)),
+                    },
+                    new CraftingElement[]
+                    {
+                        new CraftingElement<HighReckVanillaItem>(1)
+                    })
+            };
+
+            this.ExperienceOnCraft = 50;
+            this.LaborInCalories = CreateLaborInCaloriesValue(800, typeof(SmeltingSkill));
+            this.CraftMinutes = CreateCraftTimeValue(typeof(HighReckVanillaItemRecipe), 30, typeof(SmeltingSkill), typeof(SmeltingFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
+
+            this.Initialize(Localizer.DoStr("Vanilla Rack"), typeof(HighReckVanillaItemRecipe));
+
+            CraftingComponent.AddRecipe(typeof(AnvilObject), this);
+        }
+    }
+}

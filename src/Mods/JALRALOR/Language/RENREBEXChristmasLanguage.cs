@@ -1,0 +1,9 @@
+namespace Eco.Mods.JALRALOR.Language
+{
+    public class RENREBEXChristmasLanguage
+    {
+        public RENREBEXChristmasLanguage()
+        {
+        }
+    }
+}

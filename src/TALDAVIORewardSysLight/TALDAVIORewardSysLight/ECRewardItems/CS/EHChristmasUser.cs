@@ -1,0 +1,9 @@
+namespace Eco.Mods.TALDAVIORewardLight
+{
+    public class EHChristmasuser
+    {
+        public int ID { get; set; }
+        public int UserId { get; set; }
+        public string Username { get; set; }
+    }
+}

@@ -1,0 +1,57 @@
+namespace Eco.Mods.TALDAVIORewardLight
+{
+    using Eco.Gameplay.Systems.Chat;
+    using Eco.Gameplay.Players;
+    using System;
+    using System.IO;
+    using Eco.Shared.Services;
+    using Eco.Shared.Localization;
+
+    public class RENREBEXHatCommands : IChatCommandHandler
+    {
+        [ChatCommand("Check For Votes", "ehcheck-votes", ChatAuthorizationLevel.User)]
+        public static void EHCheckVotes(User user)
+        {
+            try
+            {
+                var time = DateTime.Now;
+                var format = time.ToString("MMM");
+                string currentDirectory = System.IO.Directory.GetCurrentDirectory();
+                string filePath = currentDirectory + "\\Storage\\ModData\\TALDAVIORewardSystemLight\\users.txt";
+                var testCat = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
+                string NewVoteString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format +
+                                       Environment.NewLine;
+                if (!File.Exists(filePath))
+                {
+                    Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: users.txt");
+                    string newLineString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format + Environment.NewLine;
+                    TALDAVIORewardTokenItem Tokentype = new TALDAVIORewardTokenItem();
+                    user.Inventory.TryAddItems(Tokentype.Type, 1, null);
+                    ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you received 1 Token!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
+                    File.WriteAllText(filePath, newLineString);
+
+                }
+                else if (!testCat.Contains(user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format))
+                {
+                    Console.WriteLine("The player: " + user.Name + " is not in the Database, we will give him some Token's!");
+                    TALDAVIORewardTokenItem Tokentype = new TALDAVIORewardTokenItem();
+                    user.Inventory.TryAddItems(Tokentype.Type, 1, null);
+                    ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you received 1 Token!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
+                    File.AppendAllText(filePath, NewVoteString);
+
+                }
+                else
+                {
+                    Console.WriteLine("The player: " + user.Name + " is already in the Database!");
+                    ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you have already received your token for today, you can vote at the next day!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("No Log File or can't be read! Please check if you have the users.txt in your Storage/ModData/TALDAVIORewardSystemLight/ Folder - or contact us in Discord - https://community.example/invite :");
+                Console.WriteLine(ex.Message);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using Eco.Gameplay.Systems.TextLinks;
+using Eco.Gameplay.Economy;
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Players;
+using Eco.Gameplay.Skills;
+using Eco.Shared;
+using Eco.Shared.Math;
+using Eco.Shared.Localization;
+using Eco.Shared.Serialization;
+using Eco.Shared.Utils;
+using Eco.Shared.View;
+using Eco.Shared.Items;
+using Eco.Shared.Networking;
+using Eco.Gameplay.Components;
+using Eco.Gameplay.Components.Auth;
+using Eco.Gameplay.Interactions.Interactors;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Modules;
+using Eco.Gameplay.Objects;
+using Eco.Gameplay.Players;
+using Eco.Gameplay.Property;
+using Eco.Gameplay.Systems.Message;
+using Eco.Gameplay.Systems.Tooltip;
+using Eco.Mods.TechTree;
+using Eco.Simulation;
+using Eco.Simulation.Types;
+using Eco.Simulation.Time;
+using Eco.World;
+using Eco.World.Blocks;
+
+namespace Eco.Mods.TALDAVIORewardLight
+{
+    public class TALDAVIOChainsawItem : RecipeFamily
+    {
+        public TALDAVIOChainsawItem()
+        {
+                        
+            this.Recipes = new List<Recipe> 
+			{
+                new Recipe(
+"Chainsaw",
+Localizer.DoStr("Chainsaw"),
+new IngredientElement[]
+{
+new IngredientElement(typeof(TALDAVIORewardTokenItem), 20, true),
+},
+new CraftingElement[]
+{
+    new CraftingElement<ChainsawItem>(1),
+}),
+			};
+            this.ExperienceOnCraft = 0f;
+            this.LaborInCalories = CreateLaborInCaloriesValue(10f, typeof(IndustrySkill));
+			this.CraftMinutes = CreateCraftTimeValue(typeof(TALDAVIOChainsawItem), 0, typeof(Eco.Mods.TechTree.IndustrySkill),typeof(Eco.Mods.TechTree.IndustryFocusedSpeedTalent),typeof(Eco.Mods.TechTree.IndustryParallelSpeedTalent));
+            this.Initialize(Localizer.DoStr("Chainsaw"), typeof(TALDAVIOChainsawItem));
+            CraftingComponent.AddRecipe(typeof(TALDAVIORewardMachineObject), this);
+        }
+    }
+}
