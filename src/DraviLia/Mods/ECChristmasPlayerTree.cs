@@ -23,7 +23,7 @@ namespace Eco.Mods.JalraLor
         
         protected override void Initialize()
         {
-            this.GetComponent<HousingComponent>().Set(ChristmasKranzItem.HousingVal);
+            this.GetComponent<HousingComponent>().Set(ChristmasPlayerTreeItem.HousingVal);
         }
 
         public override void Destroy()

@@ -40,7 +40,7 @@ namespace Eco.Mods.TALDAVIORewardLight
             ServerDir = System.IO.Directory.GetCurrentDirectory();
             Console.WriteLine("TALDAVIORewardSystemLight: Current Directory: " + ServerDir);
             string ServerPath = System.IO.Directory.GetCurrentDirectory();
-            string TestPath = ServerPath + "\\Storage\\ModData\\TALDAVIORewardSystemLight\\users.txt";
+            string TestPath = Path.Combine(ServerPath, "Storage", "ModData", "TALDAVIORewardSystemLight", "users.txt");
             if (!System.IO.File.Exists(TestPath))
             {
 

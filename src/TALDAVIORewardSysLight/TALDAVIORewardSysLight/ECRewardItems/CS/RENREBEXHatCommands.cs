@@ -17,7 +17,7 @@ namespace Eco.Mods.TALDAVIORewardLight
                 var time = DateTime.Now;
                 var format = time.ToString("MMM");
                 string currentDirectory = System.IO.Directory.GetCurrentDirectory();
-                string filePath = currentDirectory + "\\Storage\\ModData\\TALDAVIORewardSystemLight\\users.txt";
+                string filePath = Path.Combine(currentDirectory, "Storage", "ModData", "TALDAVIORewardSystemLight", "users.txt");
                 var testCat = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
                 string NewVoteString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format +
                                        Environment.NewLine;

@@ -1,0 +1,26 @@
+// Stand-in for the Eco server: namespaces that the mods only name in a using, each with one empty placeholder class.
+namespace Eco.Core.Controller { public class Placeholder { } }
+namespace Eco.Core.IPC { public class Placeholder { } }
+namespace Eco.Core.Serialization { public class Placeholder { } }
+namespace Eco.Core.Utils.Logging { public class Placeholder { } }
+namespace Eco.Gameplay.Blocks { public class Placeholder { } }
+namespace Eco.Gameplay.Civics.Titles { public class Placeholder { } }
+namespace Eco.Gameplay.Domains { public class Placeholder { } }
+namespace Eco.Gameplay.DynamicValues { public class Placeholder { } }
+namespace Eco.Gameplay.Economy { public class Placeholder { } }
+namespace Eco.Gameplay.Interactions.Interactors { public class Placeholder { } }
+namespace Eco.Gameplay.Minimap { public class Placeholder { } }
+namespace Eco.Gameplay.Pipes.Gases { public class Placeholder { } }
+namespace Eco.Gameplay.Pipes.LiquidComponents { public class Placeholder { } }
+namespace Eco.Gameplay.Plants { public class Placeholder { } }
+namespace Eco.Gameplay.Property { public class Placeholder { } }
+namespace Eco.Gameplay.Systems.Message { public class Placeholder { } }
+namespace Eco.Gameplay.Systems.Notifications { public class Placeholder { } }
+namespace Eco.Shared.Math { public class Placeholder { } }
+namespace Eco.Shared.Networking { public class Placeholder { } }
+namespace Eco.Shared.Plugins { public class Placeholder { } }
+namespace Eco.Shared.Time { public class Placeholder { } }
+namespace Eco.Shared.View { public class Placeholder { } }
+namespace Eco.Simulation.Time { public class Placeholder { } }
+namespace Eco.Simulation.Types { public class Placeholder { } }
+namespace Eco.World.Blocks { public class Placeholder { } }
