@@ -49,10 +49,14 @@ namespace Eco.Gameplay.Items
 
         public IReadOnlyDictionary<Type, int> Stacks => this.stacks;
 
+        /// <summary>One stack a kind of item: a kind the inventory holds no stack of is refused once all slots are taken.</summary>
+        public int NumSlots { get; set; } = int.MaxValue;
+
         public int TotalNumberOfItems(Type itemType) => this.stacks.TryGetValue(itemType, out var count) ? count : 0;
 
         public bool TryAddItems(Type itemType, int count, User user = null)
         {
+            if (!this.stacks.ContainsKey(itemType) && this.stacks.Count >= this.NumSlots) return false;
             this.stacks[itemType] = this.TotalNumberOfItems(itemType) + count;
             return true;
         }

@@ -29,6 +29,12 @@ namespace Tests
             Run(Mod, "ehcheck-votes", anna);
             Assert.Equal(5, Tokens(anna));
             Assert.Equal(2, File.ReadAllLines("ehclog.txt").Length);
+
+            var full = new User(3, "Full");
+            full.Inventory.NumSlots = 0;
+            Run(Mod, "ehcheck-votes", full);
+            Assert.Equal(0, Tokens(full));
+            Assert.Equal(2, File.ReadAllLines("ehclog.txt").Length);
         }
 
         [Fact]
@@ -36,11 +42,12 @@ namespace Tests
         {
             File.WriteAllText("ehclog.txt", "1,Player,2,Dez" + Environment.NewLine);
             var player = new User(1, "Player");
-            var expected = 3 * 2 + (DateTime.Today.Day > 5 ? 2 : 0);
+            // Only December days before today; .ci/run runs this test on other days too.
+            var expected = 2 * new[] { 5, 4, 3, 1 }.Count(day => DateTime.Today.Month == 12 && DateTime.Today.Day > day);
 
             Run(Mod, "ehlastdays-check", player);
             Assert.Equal(expected, Tokens(player));
-            Assert.Contains(DateTime.Today.Day > 5 ? "You received 2 tokens for Dec 5th!" : "we don't have December 5th yet", this.ConsoleOutput);
+            Assert.Contains(DateTime.Today.Month == 12 && DateTime.Today.Day > 5 ? "You received 2 tokens for Dec 5th!" : "we don't have December 5th yet", this.ConsoleOutput);
 
             Run(Mod, "ehlastdays-check", player);
             Assert.Equal(expected, Tokens(player));
@@ -50,6 +57,12 @@ namespace Tests
         public void LastDaysWithoutLogCountsAsTodaysVote()
         {
             var player = new User(1, "Player");
+            player.Inventory.NumSlots = 0;
+            Run(Mod, "ehlastdays-check", player);
+            Assert.Equal(0, Tokens(player));
+            Assert.False(File.Exists("ehclog.txt"));
+
+            player.Inventory.NumSlots = 1;
             Run(Mod, "ehlastdays-check", player);
             Assert.Equal(5, Tokens(player));
 

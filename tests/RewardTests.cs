@@ -25,6 +25,13 @@ namespace Tests
 
             Run(Mod, "ehcheck-votes", player);
             Assert.Equal(1, player.Inventory.TotalNumberOfItems(typeof(TALDAVIORewardTokenItem)));
+
+            var full = new User(2, "Full");
+            full.Inventory.NumSlots = 0;
+            Run(Mod, "ehcheck-votes", full);
+            Assert.Equal(0, full.Inventory.TotalNumberOfItems(typeof(TALDAVIORewardTokenItem)));
+            Assert.DoesNotContain("Full you received", this.ConsoleOutput);
+            Assert.Single(File.ReadAllLines(Log));
         }
 
         [Fact]

@@ -55,7 +55,7 @@ namespace Eco.Mods.JalraLor
 
 
                     var token = new ChristmasGiftItem();
-                    user.Inventory.TryAddItems(token.Type, 5);
+                    if (!user.Inventory.TryAddItems(token.Type, 5)) return;
 
 
                     ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
@@ -75,7 +75,7 @@ namespace Eco.Mods.JalraLor
                     {
                         Console.WriteLine("The player: " + user.Name + " is not in the Database, we will give him some Token's!");
                         var presentItem2 = new ChristmasGiftItem();
-                        user.Inventory.TryAddItems(presentItem2.Type, 5);
+                        if (!user.Inventory.TryAddItems(presentItem2.Type, 5)) return;
 
                         ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
                         File.AppendAllText(filePath, data);
@@ -107,9 +107,9 @@ namespace Eco.Mods.JalraLor
                 if (!File.Exists(filePath))
                 {
                     var data = user.Id + "," + user.Name + "," + DateTime.Today.Date.Day.ToString() + "," + month + System.Environment.NewLine;
-                    File.WriteAllText(filePath, data);
                     Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: ehclog.txt");
-                    user.Inventory.TryAddItems(presentItem2.Type, 5);
+                    if (!user.Inventory.TryAddItems(presentItem2.Type, 5)) return;
+                    File.WriteAllText(filePath, data);
 
                     ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
 
@@ -123,12 +123,12 @@ namespace Eco.Mods.JalraLor
                         Console.WriteLine("The Player: " + user.Name + " has already received his present for December 5th!");
                         ChatManager.ServerMessageToPlayer(new LocString("You have already received your present for December 5th!"), user);
                     }
-                    else if(DateTime.Today.Date.Day > 5)
+                    else if(DateTime.Today.Month == 12 && DateTime.Today.Date.Day > 5)
                     {
 
                         var data = user.Id + "," + user.Name + "," + "5" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 5th!");
-                        user.Inventory.TryAddItems(presentItem2.Type, 2);
+                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 5th!"), user);
              
                         File.AppendAllText(filePath, data);
@@ -146,11 +146,11 @@ namespace Eco.Mods.JalraLor
                         ChatManager.ServerMessageToPlayer(new LocString("You have already received your present for December 4th!"), user);
                     }
 
-                    else
+                    else if (DateTime.Today.Month == 12 && DateTime.Today.Date.Day > 4)
                     {
                         var data = user.Id + "," + user.Name + "," + "4" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 4th!");
-                        user.Inventory.TryAddItems(presentItem2.Type, 2);
+                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 4th!"), user);
 
                         File.AppendAllText(filePath, data);
@@ -164,11 +164,11 @@ namespace Eco.Mods.JalraLor
                         ChatManager.ServerMessageToPlayer(new LocString("You have already received your present for December 3rd!"), user);
                     }
 
-                    else
+                    else if (DateTime.Today.Month == 12 && DateTime.Today.Date.Day > 3)
                     {
                         var data = user.Id + "," + user.Name + "," + "3" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 3rd!");
-                        user.Inventory.TryAddItems(presentItem2.Type, 2);
+                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 3rd!"), user);
 
                         File.AppendAllText(filePath, data);
@@ -182,11 +182,11 @@ namespace Eco.Mods.JalraLor
                         ChatManager.ServerMessageToPlayer(new LocString("You have already received your present for December 2nd!"), user);
                     }
 
-                    else
+                    else if (DateTime.Today.Month == 12 && DateTime.Today.Date.Day > 2)
                     {
                         var data = user.Id + "," + user.Name + "," + "2" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 2nd!");
-                        user.Inventory.TryAddItems(presentItem2.Type, 2);
+                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 2nd!"), user);
 
                         File.AppendAllText(filePath, data);
@@ -201,11 +201,11 @@ namespace Eco.Mods.JalraLor
                         ChatManager.ServerMessageToPlayer(new LocString("You have already received your present for December 1st!"), user);
                     }
 
-                    else
+                    else if (DateTime.Today.Month == 12 && DateTime.Today.Date.Day > 1)
                     {
                         var data = user.Id + "," + user.Name + "," + "1" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 1st!");
-                        user.Inventory.TryAddItems(presentItem2.Type, 2);
+                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 1st!"), user);
 
                         File.AppendAllText(filePath, data);

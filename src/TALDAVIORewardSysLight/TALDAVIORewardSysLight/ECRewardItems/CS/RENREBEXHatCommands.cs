@@ -26,7 +26,7 @@ namespace Eco.Mods.TALDAVIORewardLight
                     Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: users.txt");
                     string newLineString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format + Environment.NewLine;
                     TALDAVIORewardTokenItem Tokentype = new TALDAVIORewardTokenItem();
-                    user.Inventory.TryAddItems(Tokentype.Type, 1, null);
+                    if (!user.Inventory.TryAddItems(Tokentype.Type, 1, null)) return;
                     ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you received 1 Token!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
                     File.WriteAllText(filePath, newLineString);
 
@@ -35,7 +35,7 @@ namespace Eco.Mods.TALDAVIORewardLight
                 {
                     Console.WriteLine("The player: " + user.Name + " is not in the Database, we will give him some Token's!");
                     TALDAVIORewardTokenItem Tokentype = new TALDAVIORewardTokenItem();
-                    user.Inventory.TryAddItems(Tokentype.Type, 1, null);
+                    if (!user.Inventory.TryAddItems(Tokentype.Type, 1, null)) return;
                     ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you received 1 Token!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
                     File.AppendAllText(filePath, NewVoteString);
 
