@@ -43,11 +43,12 @@ namespace Tests
             File.WriteAllText("ehclog.txt", "1,Player,2,Dez" + Environment.NewLine);
             var player = new User(1, "Player");
             // Only December days before today; .ci/run runs this test on other days too.
-            var expected = 2 * new[] { 5, 4, 3, 1 }.Count(day => DateTime.Today.Month == 12 && DateTime.Today.Day > day);
+            static bool Past(int day) => DateTime.Today.Month == 12 && DateTime.Today.Day > day;
+            var expected = 2 * new[] { 5, 4, 3, 1 }.Count(Past);
 
             Run(Mod, "ehlastdays-check", player);
             Assert.Equal(expected, Tokens(player));
-            Assert.Contains(DateTime.Today.Month == 12 && DateTime.Today.Day > 5 ? "You received 2 tokens for Dec 5th!" : "we don't have December 5th yet", this.ConsoleOutput);
+            Assert.Contains(Past(5) ? "You received 2 tokens for Dec 5th!" : "we don't have December 5th yet", this.ConsoleOutput);
 
             Run(Mod, "ehlastdays-check", player);
             Assert.Equal(expected, Tokens(player));
