@@ -41,26 +41,24 @@ namespace Eco.Mods.JalraLor
                 var date = DateTime.Now;
                 var month = date.ToString("MMM");
                 var day = DateTime.Today.Date.Day.ToString();
-                string filePath = (@"ehclog.txt");
+                string filePath = "ehclog.txt";
 
                 string readalltext = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
 
                 //Create data which will be written to the Log
-                var data = user.Id + "," + user.Name + "," + DateTime.Today.Date.Day.ToString() + "," + month + System.Environment.NewLine;
+                var data = user.Id + "," + user.Name + "," + day + "," + month + System.Environment.NewLine;
 
                 if (!File.Exists(filePath))
                 {
                     Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: ehclog.txt");
-                    var data1 = user.Id + "," + user.Name + "," + DateTime.Today.Date.Day.ToString() + "," + month + System.Environment.NewLine;
 
 
-                    var token = new ChristmasGiftItem();
-                    if (!user.Inventory.TryAddItems(token.Type, 5)) return;
+                    if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 5)) return;
 
 
                     ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
 
-                    File.WriteAllText(filePath, data1);
+                    File.WriteAllText(filePath, data);
 
                 }
                 else
@@ -74,8 +72,7 @@ namespace Eco.Mods.JalraLor
                     else
                     {
                         Console.WriteLine("The player: " + user.Name + " is not in the Database, we will give him some Token's!");
-                        var presentItem2 = new ChristmasGiftItem();
-                        if (!user.Inventory.TryAddItems(presentItem2.Type, 5)) return;
+                        if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 5)) return;
 
                         ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
                         File.AppendAllText(filePath, data);
@@ -99,8 +96,7 @@ namespace Eco.Mods.JalraLor
             {
                 var date = DateTime.Now;
                 var month = date.ToString("MMM");
-                string filePath = (@"ehclog.txt");
-                var presentItem2 = new ChristmasGiftItem();
+                string filePath = "ehclog.txt";
 
                 string readalltext = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
 
@@ -108,7 +104,7 @@ namespace Eco.Mods.JalraLor
                 {
                     var data = user.Id + "," + user.Name + "," + DateTime.Today.Date.Day.ToString() + "," + month + System.Environment.NewLine;
                     Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: ehclog.txt");
-                    if (!user.Inventory.TryAddItems(presentItem2.Type, 5)) return;
+                    if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 5)) return;
                     File.WriteAllText(filePath, data);
 
                     ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
@@ -128,7 +124,7 @@ namespace Eco.Mods.JalraLor
 
                         var data = user.Id + "," + user.Name + "," + "5" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 5th!");
-                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
+                        if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 5th!"), user);
              
                         File.AppendAllText(filePath, data);
@@ -150,7 +146,7 @@ namespace Eco.Mods.JalraLor
                     {
                         var data = user.Id + "," + user.Name + "," + "4" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 4th!");
-                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
+                        if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 4th!"), user);
 
                         File.AppendAllText(filePath, data);
@@ -168,7 +164,7 @@ namespace Eco.Mods.JalraLor
                     {
                         var data = user.Id + "," + user.Name + "," + "3" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 3rd!");
-                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
+                        if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 3rd!"), user);
 
                         File.AppendAllText(filePath, data);
@@ -186,7 +182,7 @@ namespace Eco.Mods.JalraLor
                     {
                         var data = user.Id + "," + user.Name + "," + "2" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 2nd!");
-                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
+                        if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 2nd!"), user);
 
                         File.AppendAllText(filePath, data);
@@ -205,7 +201,7 @@ namespace Eco.Mods.JalraLor
                     {
                         var data = user.Id + "," + user.Name + "," + "1" + "," + "Dez" + System.Environment.NewLine;
                         Console.WriteLine("The player: " + user.Name + " received his present for December 1st!");
-                        if (!user.Inventory.TryAddItems(presentItem2.Type, 2)) return;
+                        if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 2)) return;
                         ChatManager.ServerMessageToPlayer(new LocString("You received 2 tokens for Dec 1st!"), user);
 
                         File.AppendAllText(filePath, data);
