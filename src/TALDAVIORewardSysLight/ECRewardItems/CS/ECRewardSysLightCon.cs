@@ -39,8 +39,7 @@ namespace Eco.Mods.TALDAVIORewardLight
         {
             ServerDir = System.IO.Directory.GetCurrentDirectory();
             Console.WriteLine("TALDAVIORewardSystemLight: Current Directory: " + ServerDir);
-            string ServerPath = System.IO.Directory.GetCurrentDirectory();
-            string TestPath = Path.Combine(ServerPath, "Storage", "ModData", "TALDAVIORewardSystemLight", "users.txt");
+            string TestPath = Path.Combine(ServerDir, "Storage", "ModData", "TALDAVIORewardSystemLight", "users.txt");
             if (!System.IO.File.Exists(TestPath))
             {
 
@@ -50,8 +49,7 @@ namespace Eco.Mods.TALDAVIORewardLight
 
         public void SetTimer()
         {
-            System.Timers.Timer aTimer = new System.Timers.Timer();
-            aTimer = new System.Timers.Timer(60000);
+            System.Timers.Timer aTimer = new System.Timers.Timer(60000);
             aTimer.AutoReset = true;
             aTimer.Enabled = true;
         }

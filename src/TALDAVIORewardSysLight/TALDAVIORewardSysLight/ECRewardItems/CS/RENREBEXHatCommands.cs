@@ -15,27 +15,24 @@ namespace Eco.Mods.TALDAVIORewardLight
             try
             {
                 var time = DateTime.Now;
-                var format = time.ToString("MMM");
+                var month = time.ToString("MMM");
                 string currentDirectory = System.IO.Directory.GetCurrentDirectory();
                 string filePath = Path.Combine(currentDirectory, "Storage", "ModData", "TALDAVIORewardSystemLight", "users.txt");
-                var testCat = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
-                string NewVoteString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format +
+                string readalltext = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
+                string NewVoteString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + month +
                                        Environment.NewLine;
                 if (!File.Exists(filePath))
                 {
                     Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: users.txt");
-                    string newLineString = user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format + Environment.NewLine;
-                    TALDAVIORewardTokenItem Tokentype = new TALDAVIORewardTokenItem();
-                    if (!user.Inventory.TryAddItems(Tokentype.Type, 1, null)) return;
+                    if (!user.Inventory.TryAddItems(typeof(TALDAVIORewardTokenItem), 1, null)) return;
                     ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you received 1 Token!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
-                    File.WriteAllText(filePath, newLineString);
+                    File.WriteAllText(filePath, NewVoteString);
 
                 }
-                else if (!testCat.Contains(user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + format))
+                else if (!readalltext.Contains(user.Id + "," + user.Name + "," + DateTime.Today.Day + "," + month))
                 {
                     Console.WriteLine("The player: " + user.Name + " is not in the Database, we will give him some Token's!");
-                    TALDAVIORewardTokenItem Tokentype = new TALDAVIORewardTokenItem();
-                    if (!user.Inventory.TryAddItems(Tokentype.Type, 1, null)) return;
+                    if (!user.Inventory.TryAddItems(typeof(TALDAVIORewardTokenItem), 1, null)) return;
                     ChatManager.ServerMessageToPlayer(new LocString(user.Name + " you received 1 Token!"), user, DefaultChatTags.PublicServer, (MessageCategory)4);
                     File.AppendAllText(filePath, NewVoteString);
 
