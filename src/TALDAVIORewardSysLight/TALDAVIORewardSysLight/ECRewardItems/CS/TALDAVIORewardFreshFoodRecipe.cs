@@ -28,7 +28,7 @@ namespace Eco.Mods.TechTree
 
             this.ExperienceOnCraft = 50;
             this.LaborInCalories = CreateLaborInCaloriesValue(800, typeof(SmeltingSkill));
-            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckFreshFoodRecipe), 00, typeof(SmeltingSkill), typeof(CarpentryFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
+            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckFreshFoodRecipe), 0, typeof(SmeltingSkill), typeof(CarpentryFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
 
             this.Initialize(Localizer.DoStr("FreshFood Rack"), typeof(HighRewardReckFreshFoodRecipe));
 

@@ -28,7 +28,7 @@ namespace Eco.Mods.TechTree
 
             this.ExperienceOnCraft = 50;
             this.LaborInCalories = CreateLaborInCaloriesValue(800, typeof(SmeltingSkill));
-            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckGearsItemRecipe), 00, typeof(SmeltingSkill), typeof(SmeltingFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
+            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckGearsItemRecipe), 0, typeof(SmeltingSkill), typeof(SmeltingFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
 
             this.Initialize(Localizer.DoStr("Gears Rack"), typeof(HighRewardReckGearsItemRecipe));
 

@@ -28,7 +28,7 @@ namespace Eco.Mods.TechTree
 
             this.ExperienceOnCraft = 50;
             this.LaborInCalories = CreateLaborInCaloriesValue(800, typeof(SmeltingSkill));
-            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckMeatItemRecipe), 00, typeof(SmeltingSkill), typeof(SmeltingFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
+            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckMeatItemRecipe), 0, typeof(SmeltingSkill), typeof(SmeltingFocusedSpeedTalent), typeof(SmeltingParallelSpeedTalent));
 
             this.Initialize(Localizer.DoStr("Meat Rack"), typeof(HighRewardReckMeatItemRecipe));
 

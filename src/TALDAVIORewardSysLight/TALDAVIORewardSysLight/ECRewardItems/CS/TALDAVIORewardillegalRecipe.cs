@@ -28,7 +28,7 @@ namespace Eco.Mods.TechTree
 
             this.ExperienceOnCraft = 50;
             this.LaborInCalories = CreateLaborInCaloriesValue(800, typeof(SmeltingSkill));
-            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckillegalRecipe), 00, typeof(SmeltingSkill), typeof(CarpentryFocusedSpeedTalent), typeof(CarpentryParallelSpeedTalent));
+            this.CraftMinutes = CreateCraftTimeValue(typeof(HighRewardReckillegalRecipe), 0, typeof(SmeltingSkill), typeof(CarpentryFocusedSpeedTalent), typeof(CarpentryParallelSpeedTalent));
 
             this.Initialize(Localizer.DoStr("Firma Illegal Rack"), typeof(HighRewardReckillegalRecipe));
 
