@@ -6,14 +6,9 @@ using Eco.Shared.Serialization;
 using Eco.Simulation.Time;
 using System;
 using System.IO;
-using Eco.Gameplay.Players;
-using Eco.Simulation.Time;
 using Eco.Shared.Math;
-using Eco.Gameplay.Systems.Chat;
 using Eco.Gameplay;
-using Eco.Shared.Serialization;
 using Eco.Gameplay.Systems.Tooltip;
-using System;
 using System.Linq;
 
 using Eco.Core.Items;
@@ -21,7 +16,6 @@ using Eco.Gameplay.DynamicValues;
 using Eco.Gameplay.Items;
 using Eco.Gameplay.Skills;
 using Eco.Mods.TechTree;
-using Eco.Gameplay.Systems.Tooltip;
 
 namespace Eco.Mods.JalraLor
 {

@@ -13,37 +13,17 @@ using Eco.Shared.Utils;
 using Eco.Shared.View;
 using System;
 using System.Numerics;
-using Eco.Gameplay.Interactions;
-using Eco.Gameplay.Items;
-using Eco.Gameplay.Objects;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Pipes.LiquidComponents;
 using Eco.Gameplay.Systems.Chat;
 using Eco.Gameplay.Systems.Notifications;
 using Eco.Gameplay.Systems.TextLinks;
 using Eco.Shared;
 using Eco.Shared.Math;
-using Eco.Shared.Localization;
-using Eco.Shared.Utils;
-using Eco.Shared.Serialization;
-using Eco.Shared.View;
 using Eco.Gameplay;
-using Eco.Gameplay.Property;
 
-using System;
-using Eco.Shared.View;
-using Eco.Shared.Localization;
-using Eco.Shared.Utils;
 using Eco.World.Blocks;
-using Eco.Shared.Serialization;
 using Eco.Gameplay.Modules;
 using Eco.Gameplay.DynamicValues;
-using Eco.Gameplay.Housing;
-using Eco.Gameplay.Housing;
-using Eco.Gameplay.Housing;
-using Eco.Gameplay.Housing;
-using Eco.Gameplay.Systems.Tooltip;
-using Eco.Gameplay.Pipes.LiquidComponents;
 using Eco.Gameplay.Plants;
 
 namespace Eco.Mods.JalraLor

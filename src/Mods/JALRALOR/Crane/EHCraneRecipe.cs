@@ -11,12 +11,6 @@ using Eco.Shared.Serialization;
 using Eco.World.Blocks;
 using System.Collections.Generic;
 using Eco.Core.Items;
-using Eco.Gameplay.DynamicValues;
-using Eco.Gameplay.Items;
-using Eco.Gameplay.Skills;
-using Eco.Mods.TechTree;
-using Eco.Shared.Localization;
-using Eco.Shared.Serialization;
 using Eco.Gameplay.Systems.Tooltip;
 
 namespace Eco.Mods.JalraLor

@@ -14,23 +14,14 @@ using Eco.Shared.Utils;
 using Eco.Shared.View;
 using System;
 
-using Eco.Gameplay.Interactions;
-using Eco.Gameplay.Items;
-using Eco.Gameplay.Objects;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Pipes.LiquidComponents;
 using Eco.Gameplay.Systems.Chat;
 using Eco.Gameplay.Systems.Notifications;
 using Eco.Gameplay.Systems.TextLinks;
 
-using Eco.Gameplay.Property;
-
-using Eco.Shared.Utils;
-
 using Eco.Gameplay.Modules;
 
 using Eco.Gameplay.DynamicValues;
-using Eco.Gameplay.Pipes.LiquidComponents;
 using Eco.Gameplay.Plants;
 
 

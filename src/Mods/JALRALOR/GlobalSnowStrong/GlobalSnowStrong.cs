@@ -14,35 +14,15 @@ using Eco.Shared.Serialization;
 using Eco.Shared.Utils;
 using Eco.Shared.View;
 using System;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Systems.Chat;
-using Eco.Shared.Localization;
-using Eco.Gameplay.Players;
 using Eco.Core.Items;
 using Eco.Gameplay.DynamicValues;
-using Eco.Gameplay.Items;
 using Eco.Gameplay.Skills;
 using Eco.Mods.TechTree;
-using Eco.Shared.Localization;
-using Eco.Shared.Serialization;
-using Eco.Gameplay.Systems.Tooltip;
-using Eco.Gameplay.Interactions;
-using Eco.Gameplay.Items;
-using Eco.Gameplay.Objects;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Pipes.LiquidComponents;
-using Eco.Gameplay.Systems.Chat;
 using Eco.Gameplay.Systems.Notifications;
 using Eco.Gameplay.Systems.TextLinks;
 
-using Eco.Gameplay.Property;
-
-using Eco.Shared.Utils;
-
-using Eco.Gameplay.Modules;
-
-using Eco.Gameplay.DynamicValues;
-using Eco.Gameplay.Pipes.LiquidComponents;
 using Eco.Gameplay.Plants;
 
 

@@ -18,7 +18,6 @@ using Eco.Gameplay.Interactions.Interactors;
 using Eco.Gameplay.Minimap;
 using Eco.Gameplay.Modules;
 using Eco.Gameplay.Objects;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Property;
 using Eco.Gameplay.Systems.Message;
 using Eco.Gameplay.Systems.Tooltip;
