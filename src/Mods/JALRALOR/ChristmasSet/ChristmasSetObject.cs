@@ -43,7 +43,7 @@ namespace Eco.Mods.JalraLor
         public virtual Type RepresentedItemType { get { return typeof(ChristmasSetItem); } }
 
 
-        private bool swithing;
+        private bool switching;
 
         protected override void Initialize()
         {
