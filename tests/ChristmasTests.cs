@@ -55,20 +55,20 @@ namespace Tests
         }
 
         [Fact]
-        public void LastDaysWithoutLogCountsAsTodaysVote()
+        public void LastDaysWithoutLogGivesThePastDecemberDaysNotTodaysVote()
         {
             var player = new User(1, "Player");
             player.Inventory.NumSlots = 0;
             Run(Mod, "ehlastdays-check", player);
             Assert.Equal(0, Tokens(player));
-            Assert.False(File.Exists("ehclog.txt"));
 
             player.Inventory.NumSlots = 1;
             Run(Mod, "ehlastdays-check", player);
-            Assert.Equal(5, Tokens(player));
+            Assert.Equal(2 * new[] { 5, 4, 3, 2, 1 }.Count(day => DateTime.Today.Month == 12 && DateTime.Today.Day > day), Tokens(player));
 
+            var gifts = Tokens(player);
             Run(Mod, "ehcheck-votes", player);
-            Assert.Equal(5, Tokens(player));
+            Assert.Equal(gifts + 5, Tokens(player));
         }
 
         [Fact]

@@ -88,23 +88,15 @@ namespace Eco.Mods.JalraLor
         {
             try
             {
-                var date = DateTime.Now;
-                var month = date.ToString("MMM");
                 string filePath = "ehclog.txt";
 
                 string readalltext = File.Exists(filePath) ? File.ReadAllText(filePath) : string.Empty;
 
                 if (!File.Exists(filePath))
                 {
-                    var data = user.Id + "," + user.Name + "," + DateTime.Today.Date.Day.ToString() + "," + month + System.Environment.NewLine;
                     Console.WriteLine("EHCHRISTMAS.txt does not exist and is therefore created! Path: ehclog.txt");
-                    if (!user.Inventory.TryAddItems(typeof(ChristmasGiftItem), 5)) return;
-                    File.WriteAllText(filePath, data);
-
-                    ChatManager.ServerMessageToPlayer(new LocString("You have received 5 tokens!"), user);
-
+                    File.WriteAllText(filePath, string.Empty);
                 }
-                else
                 {
                     if (readalltext.Contains(user.Id.ToString() + "," + user.Name + "," + "5" + "," + "Dez"))
                        
