@@ -14,6 +14,9 @@ namespace Tests
 
         private static int Tokens(User user) => user.Inventory.TotalNumberOfItems(typeof(ChristmasGiftItem));
 
+        // Only December days before today; .ci/run runs the Christmas tests on other days too.
+        private static bool Past(int day) => DateTime.Today.Month == 12 && DateTime.Today.Day > day;
+
         [Fact]
         public void CheckVotesGivesFiveTokensOncePerPlayerAndDay()
         {
@@ -42,8 +45,6 @@ namespace Tests
         {
             File.WriteAllText("ehclog.txt", "1,Player,2,Dez" + Environment.NewLine);
             var player = new User(1, "Player");
-            // Only December days before today; .ci/run runs this test on other days too.
-            static bool Past(int day) => DateTime.Today.Month == 12 && DateTime.Today.Day > day;
             var expected = 2 * new[] { 5, 4, 3, 1 }.Count(Past);
 
             Run(Mod, "ehlastdays-check", player);
@@ -64,9 +65,9 @@ namespace Tests
 
             player.Inventory.NumSlots = 1;
             Run(Mod, "ehlastdays-check", player);
-            Assert.Equal(2 * new[] { 5, 4, 3, 2, 1 }.Count(day => DateTime.Today.Month == 12 && DateTime.Today.Day > day), Tokens(player));
+            var gifts = 2 * new[] { 5, 4, 3, 2, 1 }.Count(Past);
+            Assert.Equal(gifts, Tokens(player));
 
-            var gifts = Tokens(player);
             Run(Mod, "ehcheck-votes", player);
             Assert.Equal(gifts + 5, Tokens(player));
         }
